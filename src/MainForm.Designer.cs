@@ -32,6 +32,7 @@ namespace Karate_School_Manager
             this.MemberButton = new System.Windows.Forms.Button();
             this.AddNewMemberButton = new System.Windows.Forms.Button();
             this.FindMemberButton = new System.Windows.Forms.Button();
+            this.AllPaymentsButton = new System.Windows.Forms.Button();
             this.AddPaymentLbl = new System.Windows.Forms.Label();
             this.PaymentDB2 = new System.Windows.Forms.Label();
             this.AddMemberSearchTxt = new System.Windows.Forms.TextBox();
@@ -90,6 +91,16 @@ namespace Karate_School_Manager
             this.FindMemberButton.Text = "Find a Member";
             this.FindMemberButton.UseVisualStyleBackColor = true;
             this.FindMemberButton.Click += new System.EventHandler(this.FindMemberButton_Click);
+            // 
+            // AllPaymentsButton
+            // 
+            this.AllPaymentsButton.Location = new System.Drawing.Point(37, 176);
+            this.AllPaymentsButton.Name = "AllPaymentsButton";
+            this.AllPaymentsButton.Size = new System.Drawing.Size(178, 78);
+            this.AllPaymentsButton.TabIndex = 7;
+            this.AllPaymentsButton.Text = "Show All Payments";
+            this.AllPaymentsButton.UseVisualStyleBackColor = true;
+            this.AllPaymentsButton.Click += new System.EventHandler(this.AllPaymentsButton_Click);
             // 
             // AddPaymentLbl
             // 
@@ -335,6 +346,7 @@ namespace Karate_School_Manager
             this.Controls.Add(this.DeleteMemberBox);
             this.Controls.Add(this.PaymentBox);
             this.Controls.Add(this.FindMemberButton);
+            this.Controls.Add(this.AllPaymentsButton);
             this.Controls.Add(this.AddMemberPicBox);
             this.Controls.Add(this.MemberButton);
             this.Font = new System.Drawing.Font("Quicksand", 9.75F);
@@ -363,6 +375,7 @@ namespace Karate_School_Manager
         private System.Windows.Forms.Label AddMemberTxtLbl;
         private System.Windows.Forms.Button AddMemberSearchBtn;
         private System.Windows.Forms.Button FindMemberButton;
+        private System.Windows.Forms.Button AllPaymentsButton;
         private System.Windows.Forms.Label DeleteMemberLbl;
         private System.Windows.Forms.Label DeleteMemberTxtLbl;
         private System.Windows.Forms.TextBox DeleteMemberTxtBox;

@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using Karate_School_Manager.My;
+using MySqlConnector;
+using Xunit;
+
+namespace Karate_School_Manager.Tests
+{
+    // Each test fills the tests' own database and goes through the forms as the program creates them:
+    // My.MyProject.Forms and MainForm's buttons.
+    public class JobsTests : IDisposable
+    {
+        public JobsTests()
+        {
+            // Under the test runner Mono's settings provider reads no config file, so the tests name their database here.
+            MySettings.Default["KarateConnectionString"] = "Server=localhost;Database=karate_test;User ID=karate;Password=karate";
+            Execute("TRUNCATE TABLE Members");
+            Execute("TRUNCATE TABLE Payments");
+            Execute("INSERT INTO Members (Last_Name, First_Name, Phone, Date_Joined) VALUES (@p0, 'John', '555-1234', '2020-01-05'), (@p1, 'Waylon', '555-9999', '2021-03-01'), (@p2, 'Ann', '555-0000', '2019-07-07')",
+                "Smith", "smithers", "Jones");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void StartOpensTheMainWindowWithItsButtonsAndClosingItEndsTheProgram()
+        {
+            string title = null;
+            List<string> buttons = null;
+            EventHandler idle = null;
+            idle = (sender, e) =>
+            {
+                Application.Idle -= idle;
+                MainForm main = MyProject.Forms.MainForm;
+                title = main.Text;
+                buttons = main.Controls.OfType<Button>().Where(b => b.Visible).Select(b => b.Text).ToList();
+                main.Close();
+            };
+            Application.Idle += idle;
+
+            MyProject.Application.Run(new string[0]);
+
+            Assert.Equal("Riverside Martial Arts Academy", title);
+            Assert.Subset(new HashSet<string>(buttons), new HashSet<string> { "Show All Members", "Add a New Member", "Find a Member", "Show All Payments" });
+            Assert.True(MyProject.Forms.m_MainForm.IsDisposed);
+        }
+
+        [Fact]
+        public void ShowAllMembersListsEveryMember()
+        {
+            Click(MainForm(), "MemberButton");
+
+            Assert.Equal(new[] { "Smith", "smithers", "Jones" }, Column(MyProject.Forms.AllMembersForm, "Last_Name"));
+        }
+
+        [Fact]
+        public void AddMemberRefusesAnEmptyLastNameAndSavesAFilledOne()
+        {
+            Click(MainForm(), "AddNewMemberButton");
+            AddMemberForm add = MyProject.Forms.AddMemberForm;
+            Find(add, "txtFirstName").Text = "Ken";
+            Find(add, "txtLastName").Text = " ";
+
+            Click(add, "btnSave");
+
+            Assert.Equal("Please enter a last name.", Find(add, "lblMessage").Text);
+            Assert.Equal(3, Count("Members"));
+
+            Find(add, "txtLastName").Text = "Nakamura";
+            Find(add, "txtPhone").Text = "555-4321";
+            ((DateTimePicker)Find(add, "dtpDateJoined")).Value = new DateTime(2024, 9, 1);
+            Click(add, "btnSave");
+
+            Assert.True(add.IsDisposed);
+            Click(MainForm(), "MemberButton");
+            AllMembersForm all = MyProject.Forms.AllMembersForm;
+            Assert.Equal("Nakamura", Column(all, "Last_Name").Last());
+            Assert.Equal("Ken", Column(all, "First_Name").Last());
+            Assert.Equal("555-4321", Column(all, "Phone").Last());
+            Assert.Equal(new DateTime(2024, 9, 1), DateTime.Parse(Column(all, "Date_Joined").Last(), CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void FindMemberMatchesTheStartOfTheLastNameInAnyCase()
+        {
+            Click(MainForm(), "FindMemberButton");
+            FindMemberForm find = MyProject.Forms.FindMemberForm;
+
+            Find(find, "txtLastName").Text = "SMI";
+            Click(find, "btnGo");
+            Assert.Equal(new[] { "Smith", "smithers" }, Column(find, "Last_Name"));
+
+            Find(find, "txtLastName").Text = "mith";
+            Click(find, "btnGo");
+            Assert.Empty(Column(find, "Last_Name"));
+        }
+
+        [Fact]
+        public void ShowAllPaymentsListsEveryPayment()
+        {
+            Execute("INSERT INTO Payments (Member_ID, Payment_Date, Amount) VALUES (@p0, '2024-01-01', @p1), (@p2, '2024-02-01', @p3)", 1, 40m, 3, 80.5m);
+
+            Click(MainForm(), "AllPaymentsButton");
+
+            AllPaymentsForm payments = MyProject.Forms.AllPaymentsForm;
+            Assert.Equal(new[] { "1", "3" }, Column(payments, "Member_ID"));
+            Assert.Equal(new[] { "40.00", "80.50" }, Column(payments, "Amount"));
+        }
+
+        private static MainForm MainForm()
+        {
+            MainForm main = MyProject.Forms.MainForm;
+            main.Show();
+            return main;
+        }
+
+        private static Control Find(Form form, string name)
+        {
+            return form.Controls.Find(name, true).Single();
+        }
+
+        private static void Click(Form form, string button)
+        {
+            ((Button)Find(form, button)).PerformClick();
+        }
+
+        private static List<string> Column(Form form, string dataPropertyName)
+        {
+            DataGridView grid = form.Controls.OfType<DataGridView>().Single();
+            int index = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == dataPropertyName).Index;
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[index].Value, CultureInfo.InvariantCulture)).ToList();
+        }
+
+        private static long Count(string table)
+        {
+            using (MySqlConnection connection = new MySqlConnection(MySettings.Default.KarateConnectionString))
+            using (MySqlCommand command = new MySqlCommand("SELECT COUNT(*) FROM " + table, connection))
+            {
+                connection.Open();
+                return (long)command.ExecuteScalar();
+            }
+        }
+
+        private static void Execute(string commandText, params object[] values)
+        {
+            using (MySqlConnection connection = new MySqlConnection(MySettings.Default.KarateConnectionString))
+            using (MySqlCommand command = new MySqlCommand(commandText, connection))
+            {
+                for (int i = 0; i < values.Length; i++)
+                {
+                    command.Parameters.AddWithValue("@p" + i, values[i]);
+                }
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+    }
+}
