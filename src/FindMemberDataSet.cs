@@ -37,6 +37,11 @@ namespace Karate_School_Manager.FindMemberDataSetTableAdapters
                 new MySqlParameter("@Last_Name", lastName), new MySqlParameter("@First_Name", firstName),
                 new MySqlParameter("@Phone", phone), new MySqlParameter("@Date_Joined", dateJoined));
         }
+
+        public virtual int Delete(int id)
+        {
+            return Execute("DELETE FROM Members WHERE ID = @ID", new MySqlParameter("@ID", id));
+        }
     }
 
     public class PaymentsTableAdapter : TableAdapter

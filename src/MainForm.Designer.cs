@@ -33,6 +33,7 @@ namespace Karate_School_Manager
             this.AddNewMemberButton = new System.Windows.Forms.Button();
             this.FindMemberButton = new System.Windows.Forms.Button();
             this.AllPaymentsButton = new System.Windows.Forms.Button();
+            this.RemoveMemberButton = new System.Windows.Forms.Button();
             this.AddPaymentLbl = new System.Windows.Forms.Label();
             this.PaymentDB2 = new System.Windows.Forms.Label();
             this.AddMemberSearchTxt = new System.Windows.Forms.TextBox();
@@ -101,6 +102,16 @@ namespace Karate_School_Manager
             this.AllPaymentsButton.Text = "Show All Payments";
             this.AllPaymentsButton.UseVisualStyleBackColor = true;
             this.AllPaymentsButton.Click += new System.EventHandler(this.AllPaymentsButton_Click);
+            // 
+            // RemoveMemberButton
+            // 
+            this.RemoveMemberButton.Location = new System.Drawing.Point(497, 259);
+            this.RemoveMemberButton.Name = "RemoveMemberButton";
+            this.RemoveMemberButton.Size = new System.Drawing.Size(167, 45);
+            this.RemoveMemberButton.TabIndex = 8;
+            this.RemoveMemberButton.Text = "Remove a Member";
+            this.RemoveMemberButton.UseVisualStyleBackColor = true;
+            this.RemoveMemberButton.Click += new System.EventHandler(this.RemoveMemberButton_Click);
             // 
             // AddPaymentLbl
             // 
@@ -347,6 +358,7 @@ namespace Karate_School_Manager
             this.Controls.Add(this.PaymentBox);
             this.Controls.Add(this.FindMemberButton);
             this.Controls.Add(this.AllPaymentsButton);
+            this.Controls.Add(this.RemoveMemberButton);
             this.Controls.Add(this.AddMemberPicBox);
             this.Controls.Add(this.MemberButton);
             this.Font = new System.Drawing.Font("Quicksand", 9.75F);
@@ -376,6 +388,7 @@ namespace Karate_School_Manager
         private System.Windows.Forms.Button AddMemberSearchBtn;
         private System.Windows.Forms.Button FindMemberButton;
         private System.Windows.Forms.Button AllPaymentsButton;
+        private System.Windows.Forms.Button RemoveMemberButton;
         private System.Windows.Forms.Label DeleteMemberLbl;
         private System.Windows.Forms.Label DeleteMemberTxtLbl;
         private System.Windows.Forms.TextBox DeleteMemberTxtBox;

@@ -30,6 +30,11 @@ namespace Karate_School_Manager
             My.MyProject.Forms.AllPaymentsForm.Show();
         }
 
+        private void RemoveMemberButton_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.removeMemberForm.Show();
+        }
+
         private void AddMemberSearchBtn_Click(object sender, EventArgs e)
         {
         }

@@ -505,7 +505,16 @@ namespace Karate_School_Manager
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                global::System.EventHandler obj = btnRemove_Click;
+                if (_btnRemove != null)
+                {
+                    _btnRemove.Click -= obj;
+                }
                 _btnRemove = value;
+                if (_btnRemove != null)
+                {
+                    _btnRemove.Click += obj;
+                }
             }
         }
     }

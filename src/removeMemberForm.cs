@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Karate_School_Manager
@@ -17,6 +18,16 @@ namespace Karate_School_Manager
 
         private void btnGo_Click(object sender, EventArgs e)
         {
+            MembersTableAdapter.Fill(this.FindMemberDataSet.Members, txtLastName.Text);
+        }
+
+        private void btnRemove_Click(object sender, EventArgs e)
+        {
+            if (MembersBindingSource.Current == null)
+            {
+                return;
+            }
+            MembersTableAdapter.Delete((int)((DataRowView)MembersBindingSource.Current)["ID"]);
             MembersTableAdapter.Fill(this.FindMemberDataSet.Members, txtLastName.Text);
         }
 

@@ -116,6 +116,25 @@ namespace Karate_School_Manager.Tests
             Assert.Equal(new[] { "40.00", "80.50" }, Column(payments, "Amount"));
         }
 
+        [Fact]
+        public void RemoveMemberDeletesTheSelectedMemberAndShowsTheRest()
+        {
+            Click(MainForm(), "RemoveMemberButton");
+            removeMemberForm remove = MyProject.Forms.removeMemberForm;
+            Click(remove, "btnRemove");
+            Assert.Equal(3, Count("Members"));
+
+            Find(remove, "txtLastName").Text = "smi";
+            Click(remove, "btnGo");
+            DataGridView grid = (DataGridView)Find(remove, "dgvMembers");
+            grid.CurrentCell = grid.Rows[1].Cells[0];
+            Click(remove, "btnRemove");
+
+            Assert.Equal(new[] { "Smith" }, Column(remove, "Last_Name"));
+            Click(MainForm(), "MemberButton");
+            Assert.Equal(new[] { "Smith", "Jones" }, Column(MyProject.Forms.AllMembersForm, "Last_Name"));
+        }
+
         private static MainForm MainForm()
         {
             MainForm main = MyProject.Forms.MainForm;
