@@ -19,8 +19,9 @@ namespace Karate_School_Manager.Tests
             MySettings.Default["KarateConnectionString"] = "Server=localhost;Database=karate_test;User ID=karate;Password=karate";
             Execute("TRUNCATE TABLE Members");
             Execute("TRUNCATE TABLE Payments");
-            Execute("INSERT INTO Members (Last_Name, First_Name, Phone, Date_Joined) VALUES (@p0, 'John', '555-1234', '2020-01-05'), (@p1, 'Waylon', '555-9999', '2021-03-01'), (@p2, 'Ann', '555-0000', '2019-07-07')",
-                "Smith", "smithers", "Jones");
+            Execute("INSERT INTO Members (Last_Name, First_Name, Phone, Date_Joined) VALUES (@p0, @p1, @p2, @p3), (@p4, @p5, @p6, @p7), (@p8, @p9, @p10, @p11)",
+                "Smith", "John", "555-1234", new DateTime(2020, 1, 5), "smithers", "Waylon", "555-9999", new DateTime(2021, 3, 1),
+                "Jones", "Ann", "555-0000", new DateTime(2019, 7, 7));
         }
 
         public void Dispose()
@@ -73,7 +74,7 @@ namespace Karate_School_Manager.Tests
             Click(add, "btnSave");
 
             Assert.Equal("Please enter a last name.", Find(add, "lblMessage").Text);
-            Assert.Equal(3, Count("Members"));
+            Assert.Equal(3, MemberCount());
 
             Find(add, "txtLastName").Text = "Nakamura";
             Find(add, "txtPhone").Text = "555-4321";
@@ -107,7 +108,8 @@ namespace Karate_School_Manager.Tests
         [Fact]
         public void ShowAllPaymentsListsEveryPayment()
         {
-            Execute("INSERT INTO Payments (Member_ID, Payment_Date, Amount) VALUES (@p0, '2024-01-01', @p1), (@p2, '2024-02-01', @p3)", 1, 40m, 3, 80.5m);
+            Execute("INSERT INTO Payments (Member_ID, Payment_Date, Amount) VALUES (@p0, @p1, @p2), (@p3, @p4, @p5)",
+                1, new DateTime(2024, 1, 1), 40m, 3, new DateTime(2024, 2, 1), 80.5m);
 
             Click(MainForm(), "AllPaymentsButton");
 
@@ -122,7 +124,7 @@ namespace Karate_School_Manager.Tests
             Click(MainForm(), "RemoveMemberButton");
             removeMemberForm remove = MyProject.Forms.removeMemberForm;
             Click(remove, "btnRemove");
-            Assert.Equal(3, Count("Members"));
+            Assert.Equal(3, MemberCount());
 
             Find(remove, "txtLastName").Text = "smi";
             Click(remove, "btnGo");
@@ -159,10 +161,10 @@ namespace Karate_School_Manager.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[index].Value, CultureInfo.InvariantCulture)).ToList();
         }
 
-        private static long Count(string table)
+        private static long MemberCount()
         {
             using (MySqlConnection connection = new MySqlConnection(MySettings.Default.KarateConnectionString))
-            using (MySqlCommand command = new MySqlCommand("SELECT COUNT(*) FROM " + table, connection))
+            using (MySqlCommand command = new MySqlCommand("SELECT COUNT(*) FROM Members", connection))
             {
                 connection.Open();
                 return (long)command.ExecuteScalar();
