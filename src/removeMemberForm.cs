@@ -28,7 +28,7 @@ namespace Karate_School_Manager
                 return;
             }
             MembersTableAdapter.Delete((int)((DataRowView)MembersBindingSource.Current)["ID"]);
-            MembersTableAdapter.Fill(this.FindMemberDataSet.Members, txtLastName.Text);
+            btnGo_Click(sender, e);
         }
 
         private void Label1_Click(object sender, EventArgs e)

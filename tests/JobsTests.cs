@@ -51,7 +51,7 @@ namespace Karate_School_Manager.Tests
             MyProject.Application.Run(new string[0]);
 
             Assert.Equal("Riverside Martial Arts Academy", title);
-            Assert.Subset(new HashSet<string>(buttons), new HashSet<string> { "Show All Members", "Add a New Member", "Find a Member", "Show All Payments" });
+            Assert.Subset(new HashSet<string>(buttons), new HashSet<string> { "Show All Members", "Add a New Member", "Find a Member", "Show All Payments", "Remove a Member" });
             Assert.True(MyProject.Forms.m_MainForm.IsDisposed);
         }
 
@@ -163,15 +163,10 @@ namespace Karate_School_Manager.Tests
 
         private static long MemberCount()
         {
-            using (MySqlConnection connection = new MySqlConnection(MySettings.Default.KarateConnectionString))
-            using (MySqlCommand command = new MySqlCommand("SELECT COUNT(*) FROM Members", connection))
-            {
-                connection.Open();
-                return (long)command.ExecuteScalar();
-            }
+            return (long)Execute("SELECT COUNT(*) FROM Members");
         }
 
-        private static void Execute(string commandText, params object[] values)
+        private static object Execute(string commandText, params object[] values)
         {
             using (MySqlConnection connection = new MySqlConnection(MySettings.Default.KarateConnectionString))
             using (MySqlCommand command = new MySqlCommand(commandText, connection))
@@ -181,7 +176,7 @@ namespace Karate_School_Manager.Tests
                     command.Parameters.AddWithValue("@p" + i, values[i]);
                 }
                 connection.Open();
-                command.ExecuteNonQuery();
+                return command.ExecuteScalar();
             }
         }
     }
