@@ -428,17 +428,17 @@ namespace Karate_School_Manager
             set
             {
                 global::System.EventHandler obj = btnGo_Click;
-                global::System.EventHandler value7 = btnGo_Click_1;
+                global::System.EventHandler obj1 = btnGo_Click_1;
                 if (_btnGo != null)
                 {
                     _btnGo.Click -= obj;
-                    _btnGo.Click -= value7;
+                    _btnGo.Click -= obj1;
                 }
                 _btnGo = value;
                 if (_btnGo != null)
                 {
                     _btnGo.Click += obj;
-                    _btnGo.Click += value7;
+                    _btnGo.Click += obj1;
                 }
             }
         }
