@@ -73,7 +73,7 @@ namespace Karate_School_Manager
             //mnuFileClose
             //
             this.mnuFileClose.Name = "mnuFileClose";
-            this.mnuFileClose.ShortcutKeys = (global::System.Windows.Forms.Keys)((int)(global::System.Windows.Forms.Keys.L | global::System.Windows.Forms.Keys.Control));
+            this.mnuFileClose.ShortcutKeys = global::System.Windows.Forms.Keys.L | global::System.Windows.Forms.Keys.Control;
             this.mnuFileClose.Size = new global::System.Drawing.Size(143, 22);
             this.mnuFileClose.Text = "C&lose";
             //
