@@ -10,7 +10,7 @@ namespace Karate_School_Manager.My
         
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
         
-        private static object addedHandlerLockObject = global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
         
         public MySettings() {
         }
@@ -25,20 +25,11 @@ namespace Karate_School_Manager.My
         
         public static MySettings Default {
             get {
-                if ((addedHandler == false)) {
-                    object lockObject = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(lockObject);
-                    bool tmpLockTaken = false;
-                    try {
-                        global::System.Threading.Monitor.Enter(lockObject, ref tmpLockTaken);
-                        if ((addedHandler == false)) {
+                if (!addedHandler) {
+                    lock (addedHandlerLockObject) {
+                        if (!addedHandler) {
                             MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally {
-                        if (tmpLockTaken) {
-                            global::System.Threading.Monitor.Exit(lockObject);
                         }
                     }
                 }
