@@ -92,7 +92,7 @@ namespace Karate_School_Manager.My
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -116,11 +116,9 @@ namespace Karate_School_Manager.My
                     global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception);
                     return true;
                 }
-                if ((((Instance == null) 
-                            || Instance.IsDisposed) 
-                            == true)) {
+                if (Instance == null || Instance.IsDisposed) {
                     if ((m_FormBeingCreated != null)) {
-                        if ((m_FormBeingCreated.ContainsKey(typeof(T)) == true)) {
+                        if (m_FormBeingCreated.ContainsKey(typeof(T))) {
                             throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate", new string[0]));
                         }
                     }
@@ -268,7 +266,7 @@ namespace Karate_School_Manager.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(global::System.Object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
