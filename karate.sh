@@ -22,7 +22,6 @@ for db in karate karate_test; do
 done
 
 dotnet build tests/Karate_School_Manager.Tests.csproj
-export MONO_IOMAP=all
 case "$1" in
   test)
     runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
